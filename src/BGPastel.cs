@@ -27,7 +27,7 @@ public class BGPastel : UnityEngine.MonoBehaviour
 			float green = UnityEngine.Random.value;
 			float blue = UnityEngine.Random.value;
 
-			if (!RuntimeServices.EqualityOperator((object) mix, (object) null))
+			if (!RuntimeServices.EqualityOperator(mix, null))
 			{
 				// Averaging with grey's 0.5 narrows each channel to 0.25 to 0.75.
 				red = (red + mix.r) / 2;
