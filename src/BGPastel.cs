@@ -17,8 +17,7 @@ public class BGPastel : UnityEngine.MonoBehaviour
 
 	public System.Collections.IEnumerator generateRandomColor(UnityEngine.Color mix)
 	{
-		int x;
-		x = 0;
+		int x = 0;
 		// x never changes, so this loops forever.
 		while (x < 1)
 		{
