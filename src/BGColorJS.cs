@@ -14,10 +14,9 @@ public class BGColorJS : UnityEngine.MonoBehaviour
 
 	public System.Collections.IEnumerator bgColorShifter()
 	{
-		UnityEngine.Color bgColor = default(UnityEngine.Color);
 		for (;;)
 		{
-			bgColor = new UnityEngine.Color(UnityEngine.Random.value, UnityEngine.Random.value, UnityEngine.Random.value, 1f);
+			UnityEngine.Color bgColor = new UnityEngine.Color(UnityEngine.Random.value, UnityEngine.Random.value, UnityEngine.Random.value, 1f);
 			float t = 0;
 			// The start colour is captured once so the lerp runs between fixed ends.
 			UnityEngine.Color currentColor = UnityEngine.Camera.main.backgroundColor;

@@ -21,7 +21,6 @@ public class BGPastel : UnityEngine.MonoBehaviour
 		// x never changes, so this loops forever.
 		while (x < 1)
 		{
-			UnityEngine.Color color = default(UnityEngine.Color);
 			float red = UnityEngine.Random.value;
 			float green = UnityEngine.Random.value;
 			float blue = UnityEngine.Random.value;
@@ -34,7 +33,7 @@ public class BGPastel : UnityEngine.MonoBehaviour
 				blue = (blue + mix.b) / 2;
 			}
 
-			color = new UnityEngine.Color(red, green, blue, 1f);
+			UnityEngine.Color color = new UnityEngine.Color(red, green, blue, 1f);
 			float t = 0;
 
 			UnityEngine.Color currentColor = UnityEngine.Camera.main.backgroundColor;
